@@ -75,8 +75,8 @@ namespace Presidents
         /// <returns>The President typed to his actual position in order, all the way up to current.</returns>
         public static President GetPresident(int order)
         {
-            //First check it's within range.
-            if (order < 1 || order > TheList.Count + 1) return null;
+            //First check it's within range. Only orders after 23 run one past the record count.
+            if (order < 1 || order > TheList.Count + (order > 23 ? 1 : 0)) return null;
 
             //Then adjust for historical facts we know which have not been covered up to now.
             if (order <= 23) return TheList[order - 1]; //Early years are simple as no repeat terms have occurred.
